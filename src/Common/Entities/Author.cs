@@ -1,0 +1,6 @@
+namespace LiteBlog.Common.Entities
+{
+    public class Author
+    {
+    }
+}
